@@ -17,6 +17,7 @@ namespace Solravel
                     return;
                 }
             }
+            // Shown as a dialog: only then does its Cancel button close the borderless window.
             new AddUserForm().ShowDialog();
         }
     }
