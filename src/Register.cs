@@ -2,7 +2,6 @@ using System;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using System.Diagnostics;
-using Microsoft. Win32;
 
 namespace Solravel {
 public partial class Register : System.Windows.Forms.Form {
